@@ -1,0 +1,168 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Text;
+using System.Xml;
+using System.Xml.XPath;
+
+using System.Windows.Forms;
+
+namespace KWAH44
+{
+	/// <summary>
+	/// Building an instance immediately reads the list and shows the print dialog; there is no
+	/// separate print call.
+	/// </summary>
+	public class URLPrinter
+	{
+		StringReader strPrint;
+		Font printFont;
+
+		string strtext;
+		string FPath;
+		string filename;
+
+		public URLPrinter(string path)
+		{
+			FPath = path;
+			print(FPath);
+		}
+
+		private void print(string FilePath)
+		{
+			strtext = "URL 수집 목록: ";
+			
+			int count = 0;
+			
+			XmlTextReader theReader = new XmlTextReader(FilePath);
+			// No external DTD or entity is fetched while reading.
+			theReader.XmlResolver = null;
+			try
+			{
+				while (theReader.Read())
+				{
+					// End tags also pass through Read with the same Name but no attributes, so
+					// this check keeps each element from being handled twice.
+					if (theReader.Name == "URLList" && theReader.HasAttributes)
+					{
+						filename = theReader.GetAttribute("StdUrl");
+						strtext = strtext + filename + "\r\n\r\n";
+					}
+					if (theReader.Name == "URL" && theReader.HasAttributes)
+					{
+						strtext +=theReader.GetAttribute("url") + "\r\n";
+
+						count++;
+					}
+				}
+				theReader.Close();
+			}
+			catch
+			{
+				// A malformed file still prints whatever URLs were read before the error.
+				if (theReader!=null) 
+					theReader.Close(); 
+			}
+
+			strtext += "\r\n";
+			strtext = strtext + "수집 URL 수:" + count.ToString() + " 개\r\n";
+
+			PrintDocument pd = new PrintDocument();
+			pd.PrintPage += new PrintPageEventHandler(this.pd_PrintPage);
+
+			PrintDialog printDialog1 = new PrintDialog();
+			printDialog1.AllowSomePages = true;
+			printDialog1.UseEXDialog = true;
+			printDialog1.ShowHelp = true;
+			// The suggested output file name comes from the StdUrl attribute; if no URLList
+			// element with attributes was read, it is empty.
+			printDialog1.PrinterSettings.PrintFileName = getCorrectFileName(filename);
+			printDialog1.Document = pd;
+			DialogResult result = printDialog1.ShowDialog();
+
+			strPrint      = new StringReader(strtext);
+			printFont  = new Font("Courier", 10);
+
+			if (result == DialogResult.OK)
+			{
+				pd.Print();
+			}
+			strPrint.Close();			 
+		}
+
+		private string getCorrectFileName(string fname)
+		{
+			string toreturn = "";
+
+			if (fname == null)
+				return toreturn;
+
+			for (int i = 0; i < fname.Length; i++)
+			{
+				if (fname[i] == ' ')
+				{
+					toreturn += "_";
+					continue;
+				}
+				if (Char.IsLetterOrDigit(fname[i]))
+				{
+					toreturn += fname[i].ToString();
+					continue;
+				}
+
+				toreturn += "_";
+			}
+			
+			return toreturn;
+		}
+
+		private void pd_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs ev)
+		{
+			string line = null;
+			float linesPerPage;
+		
+			int count = 0;
+
+			Rectangle bounds = ev.MarginBounds;
+
+			// This is how many lines fit between the top and bottom margins at the font's height
+			// in this Graphics.
+			linesPerPage = (float)bounds.Height/(printFont.GetHeight(ev.Graphics));
+
+			while (count < linesPerPage)
+			{
+				line = strPrint.ReadLine();
+				
+				if (line == null) 
+					break;
+
+				byte[] arrCh = System.Text.Encoding.Default.GetBytes(line);
+				int idx = 0;
+				// Long lines are cut every 75 bytes of the system default encoding, not every 75
+				// characters. A 160-byte line prints as 75, 75 and 10 bytes.
+				while (arrCh.Length > idx + 75)
+				{
+					string lineDummy = System.Text.Encoding.Default.GetString(arrCh, idx, 75);
+
+					Rectangle bounds1 = ev.MarginBounds;
+					float yPos = bounds1.Top + (count*printFont.GetHeight(ev.Graphics));
+					ev.Graphics.DrawString(lineDummy, printFont, Brushes.Black, ev.MarginBounds.Left, yPos, new StringFormat());
+					count++;
+					idx += 75;
+				}
+				line = System.Text.Encoding.Default.GetString(arrCh, idx, arrCh.Length - idx);
+				Rectangle bounds2 = ev.MarginBounds;
+				float yPos1 = bounds2.Top + (count*printFont.GetHeight(ev.Graphics));
+				ev.Graphics.DrawString(line, printFont, Brushes.Black, ev.MarginBounds.Left, yPos1, new StringFormat());
+				count++;
+			}
+			// This runs once per page. A non-null line means the loop stopped on the line limit
+			// rather than at the end of the text, so another page is requested and reading resumes
+			// from strPrint.
+			if (line != null) 
+				ev.HasMorePages = true;
+		}
+
+	}
+}
