@@ -3,7 +3,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
-using System.Windows.Controls;
 using System.Runtime.InteropServices;
 
 using NADLL44;

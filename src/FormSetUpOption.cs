@@ -1,0 +1,12 @@
+// SKELETON: signatures only, to be written (issue 6).
+using System.Windows.Forms;
+
+namespace KWAH44
+{
+    class FormSetUpOption : Form
+    {
+        public bool dirtyFlag;
+
+        public FormSetUpOption(FormMain main) { }
+    }
+}

@@ -1,0 +1,5 @@
+using Xunit;
+
+// classOption, ProjectResultData and PageResultData keep their state in static fields, so the
+// tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
