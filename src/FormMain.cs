@@ -905,7 +905,7 @@ namespace KWAH44
 
         #region _____ OPTION BATCH RUN
         private void ToolStripMenuItemEditBatch_Click(object sender, EventArgs e) {
-            FormGetBatchJob getb = new FormGetBatchJob(Option.OpenMode._EDIT);
+            FormGetBatchJob getb = new FormGetBatchJob(Option.OpenMode._OPEN);
             if (getb.ShowDialog() == DialogResult.OK) {
                 string fname = getb.getBatchJobName();
 
