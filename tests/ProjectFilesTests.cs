@@ -65,7 +65,7 @@ namespace KWAH44.Tests
             Get<CheckBox>(form, "cbJsProcess").Checked = true;
             ComboBox enc = Get<ComboBox>(form, "comboBoxEncoding"), dtd = Get<ComboBox>(form, "comboBoxDTD");
             enc.Text = enc.Items[2].ToString();
-            dtd.Text = dtd.Items[1].ToString();
+            dtd.Text = dtd.Items[2].ToString();
             Call(form, "btnStart_Click");
 
             string file = Path.Combine(dir, "site", "project.xml");
@@ -73,7 +73,7 @@ namespace KWAH44.Tests
             Assert.Equal("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" +
                 "<Project Version=\"" + CommonLib.ClassVersion.getProgramVersion() + "\">\n" +
                 "  <ASelectPage Page=\"http://127.0.0.1:8000/index.html\" Remote=\"True\" />\n" +
-                "  <AutoOption depth=\"3\" size=\"20\" fsize=\"5\" wait=\"30\" js=\"True\" encoding=\"utf-16\" dtd=\"XHTML\" />\n" +
+                "  <AutoOption depth=\"3\" size=\"20\" fsize=\"5\" wait=\"30\" js=\"True\" encoding=\"utf-16\" dtd=\"HTML5\" />\n" +
                 "  <IncludeURL url=\"http://127.0.0.1:8000/news.html\" />\n" +
                 "  <IncludeURL url=\"http://127.0.0.1:8000/a.html\" />\n" +
                 "  <ExcludeURL url=\"http://127.0.0.1:8000/private/\" subdir=\"True\" />\n" +
@@ -92,7 +92,7 @@ namespace KWAH44.Tests
                                                           .Select(n => Get<NumericUpDown>(again, n).Value));
             Assert.True(Get<CheckBox>(again, "cbJsProcess").Checked);
             Assert.Equal(enc.Items[2], Get<ComboBox>(again, "comboBoxEncoding").Text);
-            Assert.Equal(dtd.Items[1], Get<ComboBox>(again, "comboBoxDTD").Text);
+            Assert.Equal(dtd.Items[2], Get<ComboBox>(again, "comboBoxDTD").Text);
 
             Get<NumericUpDown>(again, "nUpDownDepth").Value = 1;
             Call(again, "btnStart_Click");
