@@ -171,10 +171,10 @@ namespace KWAH44
             listViewError.FullRowSelect = true;
             listViewError.HeaderStyle = ColumnHeaderStyle.Nonclickable;
             listViewError.Columns.Add("라인", 60);
-            listViewError.Columns.Add("점검 항목", 250);
+            listViewError.Columns.Add("점검 항목", 320);
 
             panelItem.Dock = DockStyle.Left;
-            panelItem.Width = 330;
+            panelItem.Width = 400;
             panelItem.Controls.Add(treeViewItem);
             panelItem.Controls.Add(new Splitter { Dock = DockStyle.Bottom });
             panelItem.Controls.Add(listViewError);
