@@ -666,7 +666,8 @@ namespace KWAH44
             this.splitContainer2.Panel1.Controls.Add(this.labelBatchOpen);
             this.splitContainer2.Panel1.Controls.Add(this.labelNew);
             this.splitContainer2.Panel1.Controls.Add(this.labelOpen);
-            this.splitContainer2.Panel1.Controls.Add(this.label1);
+            // label1 is empty and zero-sized: under Mono such a window breaks the stacking of its
+            // siblings and hides the start page's links behind pictureBox1, so it stays out of the panel.
             this.splitContainer2.Panel1.Controls.Add(this.lbRecentlyUsed);
             this.splitContainer2.Panel1.Controls.Add(this.pictureBox1);
             this.splitContainer2.Panel1MinSize = 207;
