@@ -63,6 +63,20 @@ namespace FlatTabControl
             base.OnMouseLeave(e);
         }
 
+        /// <summary>
+        /// Under Mono, removing the page that holds the focus hands the focus to the tab control
+        /// while its selected index still points past the pages, and TabControl.OnEnter throws:
+        /// FormMain.closeProjectTabPages would then keep the old page and the next result would
+        /// open blank. Such an enter has no selected page to pass on.
+        /// </summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            if (SelectedIndex < TabCount)
+            {
+                base.OnEnter(e);
+            }
+        }
+
         protected override Control.ControlCollection CreateControlsInstance()
         {
             return new PageCollection(this);
