@@ -326,8 +326,8 @@ namespace KWAH44
         }
 
         /// <summary>
-        /// A page shows its counts and errors, a project its totals; the batch node or nothing
-        /// shows zero counts and disables the report menus.
+        /// A page shows its counts and errors, a project its totals; the batch node, nothing, or a
+        /// node whose result can no longer be read shows zero counts and disables the report menus.
         /// </summary>
         private void showSelection(TreeNode node)
         {
@@ -336,8 +336,11 @@ namespace KWAH44
             if (node != null && node.Tag is int)
             {
                 resultFile = (string)node.Parent.Tag;
-                if (loadedFile != resultFile)
-                    loadProjectResult(resultFile);
+                if (loadedFile != resultFile && !loadProjectResult(resultFile))
+                {
+                    showSelection(null);
+                    return;
+                }
 
                 int index = (int)node.Tag;
                 urlResult page = (urlResult)ProjectResultData.page[index];
@@ -365,8 +368,11 @@ namespace KWAH44
             else if (node != null && node.Tag is string)
             {
                 resultFile = (string)node.Tag;
-                if (loadedFile != resultFile)
-                    loadProjectResult(resultFile);
+                if (loadedFile != resultFile && !loadProjectResult(resultFile))
+                {
+                    showSelection(null);
+                    return;
+                }
 
                 showItemTree(ProjectResultData.totalItems, ProjectResultData.totalErrors,
                              ProjectResultData.totalItemsOfSummary, ProjectResultData.totalErrorsOfSummary);

@@ -206,7 +206,7 @@ namespace KWAH44
             string batchName = tbBatchName.Text.Trim();
             string batchDirectory = Path.Combine(classOption._defaultDirectory, BatchFileNameLib
                                                                                     .addUnderScore(batchName));
-            // Setting DialogResult to None keeps the form open after the Cancel set by the button.
+            // Setting DialogResult to None keeps the form open.
             // Choosing No to saving, or a failed save the user agrees to, still closes without
             // saving.
             if ((dirtyFlag == true) || (this.isModified()))
