@@ -1,7 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using FlatTabControl;
 using KWAH44;
@@ -10,8 +15,9 @@ using Xunit;
 namespace KWAH44.Tests
 {
     /// <summary>
-    /// The main window's parts: recent list, help tab, window menu, settings dialog and the start
-    /// form's browser pane. recent.txt and option.ini go to a temp XDG_CONFIG_HOME.
+    /// The main window's parts: recent list, help tab, window menu, settings dialog, the start
+    /// form's browser pane, and the check runs it starts. recent.txt, option.ini and the default
+    /// directory go to a temp XDG_CONFIG_HOME.
     /// </summary>
     public class MainWindowTests : IDisposable
     {
@@ -20,6 +26,7 @@ namespace KWAH44.Tests
         readonly object[] saved = { classOption._defaultDirectory, classOption._currentDirectory, classOption._depth,
             classOption._size, classOption._fsize, classOption._waitTime, classOption._JsProcess,
             classOption._defaultEncoding, classOption._defaultDTD };
+        HttpListener listener;
 
         public MainWindowTests()
         {
@@ -38,6 +45,8 @@ namespace KWAH44.Tests
             classOption._JsProcess = (bool)saved[6];
             classOption._defaultEncoding = (string)saved[7];
             classOption._defaultDTD = (string)saved[8];
+            if (listener != null)
+                listener.Close();
             try { Directory.Delete(config, true); } catch { }
         }
 
@@ -62,6 +71,83 @@ namespace KWAH44.Tests
         }
 
         string RecentFile { get { return Path.Combine(classOption.optionFolder(), "recent.txt"); } }
+
+        const string Page1 = "<html lang=\"ko\"><head><title>a</title></head><body><a href=\"news.html\">news</a></body></html>";
+        const string Page2 = "<html lang=\"ko\"><head><title>b</title></head><body><img src=\"x.png\"></body></html>";
+
+        /// <summary>A shown main window (its Load reads option.ini), with the default directory in
+        /// the temp folder.</summary>
+        FormMain ShownMain()
+        {
+            FormMain main = new FormMain(new string[0]);
+            main.Show();
+            classOption._defaultDirectory = Directory.CreateDirectory(Path.Combine(config, "work")).FullName;
+            return main;
+        }
+
+        /// <summary>
+        /// What the menu handlers do after the start form returns OK. The check dialog closes
+        /// itself; should a broken run leave a dialog open, a timer closes it so the test fails.
+        /// </summary>
+        static void Evaluate(FormMain main, bool batchFlag, bool remoteFlag)
+        {
+            using (System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 30000 })
+            {
+                watchdog.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
+                        open.Close();
+                };
+                watchdog.Start();
+                Call(main, "evaluateAutoOrBatch", batchFlag, remoteFlag);
+            }
+        }
+
+        static string WriteProject(string name, string page, string remote)
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(classOption._defaultDirectory, name)).FullName;
+            File.WriteAllText(Path.Combine(dir, "project.xml"), "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Project Version=\"4.4\">"
+                + "<ASelectPage Page=\"" + page + "\" Remote=\"" + remote + "\" /></Project>");
+            classOption._projectName = name;
+            return dir;
+        }
+
+        /// <summary>Serves index.html and news.html on 127.0.0.1 at a free port; returns the index URL.</summary>
+        string Serve()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string site = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            listener = new HttpListener();
+            listener.Prefixes.Add(site);
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext c = listener.GetContext();
+                        string path = c.Request.Url.AbsolutePath;
+                        byte[] body = Encoding.UTF8.GetBytes(path == "/index.html" ? Page1 : path == "/news.html" ? Page2 : "");
+                        c.Response.StatusCode = body.Length > 0 ? 200 : 404;
+                        c.Response.ContentType = "text/html; charset=utf-8";
+                        c.Response.OutputStream.Write(body, 0, body.Length);
+                        c.Response.Close();
+                    }
+                }
+                catch { }   // the listener was closed
+            }) { IsBackground = true }.Start();
+            return site + "index.html";
+        }
+
+        static TreeView ResultTab(FormMain main, string title)
+        {
+            TabPage tab = Get<customTabControl>(main, "customTabControl2").SelectedTab;
+            Assert.Equal(title, tab.Text);
+            return Find<TreeView>(tab, "treeViewPage");
+        }
 
         [Fact]
         public void RecentListPutsAddedNameFirstOnceKeepsTenAndShowsThemInANewInstance()
@@ -112,6 +198,59 @@ namespace KWAH44.Tests
             Assert.Equal(2, calls);
             Assert.Equal(new[] { "good" }, Items(lb));
             Assert.Equal(new[] { "good" }, File.ReadAllLines(RecentFile));
+        }
+
+        [Fact]
+        public void LocalFilesProjectCheckOpensItsResultAndHeadsTheRecentList()
+        {
+            using (FormMain main = ShownMain())
+            {
+                string pages = Directory.CreateDirectory(Path.Combine(config, "pages")).FullName;
+                File.WriteAllText(Path.Combine(pages, "a.html"), Page1);
+                File.WriteAllText(Path.Combine(pages, "b.html"), Page2);
+                WriteProject("local", pages, "False");
+
+                Evaluate(main, false, false);
+
+                Assert.Equal(2, ResultTab(main, "local").Nodes[0].Nodes.Count);
+                Assert.Equal("local", Items(Find<ListBox>(main, "lbRecentlyUsed"))[0]);
+            }
+        }
+
+        [Fact]
+        public void UrlProjectCheckCrawlsTheLinkedPageAndWritesItsFaults()
+        {
+            using (FormMain main = ShownMain())
+            {
+                string auto = Path.Combine(WriteProject("site", Serve(), "True"), "Auto");
+
+                Evaluate(main, false, true);
+
+                Assert.Equal(2, ResultTab(main, "site").Nodes[0].Nodes.Count);
+                System.Xml.XmlDocument result = new System.Xml.XmlDocument();
+                result.Load(Path.Combine(auto, "result.xml"));
+                Assert.Equal("1", result.SelectSingleNode("/Result/ErrorNum/@ch0").Value);
+            }
+        }
+
+        [Fact]
+        public void BatchCheckShowsTheBatchWithBothProjects()
+        {
+            using (FormMain main = ShownMain())
+            {
+                string url = Serve();
+                string batch = Directory.CreateDirectory(Path.Combine(classOption._defaultDirectory, "_weekly")).FullName;
+                File.WriteAllText(Path.Combine(batch, "batchjob.xml"), "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<BatchJob Version=\"4.4\" Name=\"weekly\">"
+                    + "<AutoOption depth=\"1\" size=\"10\" fsize=\"10\" wait=\"10\" js=\"False\" encoding=\"utf-8\" dtd=\"HTML4\" start=\"True\" />"
+                    + "<BatchProject name=\"siteA\" url=\"" + url + "\" /><BatchProject name=\"siteB\" url=\"" + url + "\" /></BatchJob>");
+                classOption._batchName = "weekly";
+
+                Evaluate(main, true, true);
+
+                TreeNode node = ResultTab(main, "weekly").Nodes[0];
+                Assert.Equal("weekly", node.Text);
+                Assert.Equal(new[] { "siteA", "siteB" }, node.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            }
         }
 
         [Fact]
