@@ -16,12 +16,11 @@ namespace KWAH44
         public bool loadSampleProjectResult(string rstfilename)
         {
             bool retValue = false;
+            XmlTextReader xmlreader = null;
             
             try
             {
-                // The reader is not closed if an exception occurs, so a bad file stays open until
-                // the reader is collected.
-                XmlTextReader xmlreader = new XmlTextReader(rstfilename);
+                xmlreader = new XmlTextReader(rstfilename);
                 xmlreader.XmlResolver = null;
 
                 while (xmlreader.Read())
@@ -40,13 +39,11 @@ namespace KWAH44
                         // false.
                         int.Parse(xmlreader.GetAttribute("ch0"));
                     }
-                    else if (xmlreader.Name == "ErrorNum")
+                    else if (xmlreader.Name == "ErrorNum" && xmlreader.HasAttributes)
                     {
-                        // ErrorNum and TotalNum are not checked for attributes, so their end tags
-                        // make the attribute null, int.Parse throws, and the load returns false.
                         int.Parse(xmlreader.GetAttribute("ch0"));
                     }
-                    else if (xmlreader.Name == "TotalNum")
+                    else if (xmlreader.Name == "TotalNum" && xmlreader.HasAttributes)
                     {
                         int.Parse(xmlreader.GetAttribute("ch0"));
                     }
@@ -61,6 +58,8 @@ namespace KWAH44
             }
             catch
             {                
+                if (xmlreader != null)
+                    xmlreader.Close();
             }
 
             return retValue;

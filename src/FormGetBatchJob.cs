@@ -260,7 +260,8 @@ namespace KWAH44
                             // The list shows names without the underscore, so it is added back to
                             // rebuild the folder name on disk.
                             string tmpDir = Path.Combine(batchJobDir, BatchFileNameLib.addUnderScore(selBatch));
-                            removeDirectory(tmpDir, selBatch);
+                            if (!removeDirectory(tmpDir, selBatch))
+                                break;
                         }
                     }
                 }
@@ -276,7 +277,8 @@ namespace KWAH44
                             if (dResult == DialogResult.Yes)
                             {
                                 string tmpDir = Path.Combine(batchJobDir, BatchFileNameLib.addUnderScore(selBatch));
-                                removeDirectory(tmpDir, selBatch);
+                                if (!removeDirectory(tmpDir, selBatch))
+                                    break;
                             }
                         }
                     }
@@ -294,7 +296,8 @@ namespace KWAH44
                         if (dResult == DialogResult.Yes)
                         {
                             string tmpDir = Path.Combine(batchJobDir, BatchFileNameLib.addUnderScore(selBatch));
-                            removeDirectory(tmpDir, selBatch);
+                            if (!removeDirectory(tmpDir, selBatch))
+                                break;
                         }
                     }
                 }
@@ -307,7 +310,10 @@ namespace KWAH44
             initializeListview(batchJobDir);
         }
 
-        private void removeDirectory(string directory, string shortDir)
+        /// <summary>
+        /// Retry tries the delete again; false (Abort) stops the remaining deletes.
+        /// </summary>
+        private bool removeDirectory(string directory, string shortDir)
         {
             try
             {
@@ -319,9 +325,13 @@ namespace KWAH44
             }
             catch
             {
-                MessageBox.Show("프로젝트 디렉토리 " + shortDir + "가(이) 삭제되지 못했습니다.", "확인",
+                DialogResult dResult = MessageBox.Show("프로젝트 디렉토리 " + shortDir + "가(이) 삭제되지 못했습니다.", "확인",
                                     MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Warning);
+                if (dResult == DialogResult.Retry)
+                    return removeDirectory(directory, shortDir);
+                return dResult != DialogResult.Abort;
             }
+            return true;
         }
 
         private void btnPath_Click(object sender, EventArgs e)

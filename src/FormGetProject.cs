@@ -27,9 +27,11 @@ namespace KWAH44
             // 로컬 경로 찾아오기
             if (_path == "")
             {
-                // A non-empty _path is never assigned to direc, so in that case the default
-                // directory below is used.
                 direc = classOption._currentDirectory.Trim();
+            }
+            else
+            {
+                direc = _path.Trim();
             }
             // This also covers a current directory made of whitespace only, since it was trimmed
             // above.
@@ -177,18 +179,16 @@ namespace KWAH44
             string projUrl = string.Empty;
             if (File.Exists(path))
             {
+                XmlTextReader xmlreader = null;
                 try
                 {
-                    XmlTextReader xmlreader = new XmlTextReader(path);
+                    xmlreader = new XmlTextReader(path);
                     xmlreader.XmlResolver = null;
 
                     while (xmlreader.Read())
                     {
-                        if (xmlreader.Name == "ASelectPage")
+                        if (xmlreader.Name == "ASelectPage" && xmlreader.HasAttributes)
                         {                        
-                            // A later ASelectPage end tag can reset this to null, and null is not
-                            // equal to "", so findProjectDirectories would add a row with a null
-                            // subitem.
                             projUrl = xmlreader.GetAttribute("Page");
                         }
                     }
@@ -197,6 +197,8 @@ namespace KWAH44
                 }
                 catch
                 {
+                    if (xmlreader != null)
+                        xmlreader.Close();
                     projUrl = "";
                 }
                 return projUrl;
@@ -305,7 +307,8 @@ namespace KWAH44
                         {
                             string shortDir = lst_View.Items[i].Text;
                             string prjPath = Path.Combine(projectDir, shortDir);
-                            this.removeDirectory(prjPath, shortDir);
+                            if (!this.removeDirectory(prjPath, shortDir))
+                                break;
                         }
                     }
                 }
@@ -320,7 +323,8 @@ namespace KWAH44
                             if (result == System.Windows.Forms.DialogResult.Yes)
                             {
                                 string prjPath = Path.Combine(projectDir, shortDir);
-                                this.removeDirectory(prjPath, shortDir);
+                                if (!this.removeDirectory(prjPath, shortDir))
+                                    break;
                             }
                         }
                     }
@@ -337,7 +341,8 @@ namespace KWAH44
                         if (result == System.Windows.Forms.DialogResult.Yes)
                         {
                             string prjPath = Path.Combine(projectDir, shortDir);
-                            this.removeDirectory(prjPath, shortDir);
+                            if (!this.removeDirectory(prjPath, shortDir))
+                                break;
                         }
                     }
                 }
@@ -357,7 +362,8 @@ namespace KWAH44
         /// </summary>
         /// <param name="directory"></param>
         /// <param name="shortDir"></param>
-        private void removeDirectory(string directory, string shortDir)
+        /// <returns>false when the user chose Abort, which stops the remaining deletes</returns>
+        private bool removeDirectory(string directory, string shortDir)
         {
             try
             {
@@ -369,10 +375,12 @@ namespace KWAH44
             }
             catch
             {
-                // Every button only closes the message; the result is not read, so there is no
-                // retry.
-                MessageBox.Show("프로젝트 디렉토리 " + shortDir + "가(이) 삭제되지 못했습니다.", "확인", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Exclamation);
+                DialogResult result = MessageBox.Show("프로젝트 디렉토리 " + shortDir + "가(이) 삭제되지 못했습니다.", "확인", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Exclamation);
+                if (result == System.Windows.Forms.DialogResult.Retry)
+                    return this.removeDirectory(directory, shortDir);
+                return result != System.Windows.Forms.DialogResult.Abort;
             }
+            return true;
         }
 
         /// <summary>

@@ -112,6 +112,7 @@ namespace KWAH44
                 if (page.Text != FormMain.stringKwahHelp) {
                     try {
                         this.customTabControl2.TabPages.Remove(page);
+                        page.Dispose();
                     }
                     catch {
                     }
@@ -225,8 +226,9 @@ namespace KWAH44
         #endregion
 
         private bool loadProject(string FilePath) {
+            XmlTextReader tr = null;
             try {
-                XmlTextReader tr = new XmlTextReader(FilePath);
+                tr = new XmlTextReader(FilePath);
                 tr.XmlResolver = null;
                 while (tr.Read()) {
                     if (tr.Name == "MSelectPage")
@@ -242,6 +244,8 @@ namespace KWAH44
                 return true;
             }
             catch {
+                if (tr != null)
+                    tr.Close();
                 MessageBox.Show(this, "프로젝트 파일을 찾을 수 없습니다.", "파일", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }

@@ -95,17 +95,16 @@ namespace KWAH44
         private string getprojName(string path)
         {
             string projUrl = string.Empty;
+            XmlTextReader xmlreader = null;
             try
             {
-                XmlTextReader xmlreader = new XmlTextReader(path);
+                xmlreader = new XmlTextReader(path);
                 xmlreader.XmlResolver = null;
 
                 while (xmlreader.Read())
                 {
-                    // The last ASelectPage element in the file wins, and its end tag has the same
-                    // Name but no attributes, so GetAttribute returns null there; a file that ends
-                    // that way shows an empty cell.
-                    if (xmlreader.Name == "ASelectPage")
+                    // The last ASelectPage element in the file wins; its end tag is skipped.
+                    if (xmlreader.Name == "ASelectPage" && xmlreader.HasAttributes)
                     {                        
                         projUrl = xmlreader.GetAttribute("Page");
                     }
@@ -116,6 +115,8 @@ namespace KWAH44
             catch
             {
                 // A malformed or unreadable file shows an empty cell instead of dropping the row.
+                if (xmlreader != null)
+                    xmlreader.Close();
                 return "";
             }
             return projUrl;
@@ -130,16 +131,16 @@ namespace KWAH44
         private string getprojSize(string path)
         {
             string projUrl = string.Empty;
+            XmlTextReader xmlreader = null;
             try
             {
-                XmlTextReader xmlreader = new XmlTextReader(path);
+                xmlreader = new XmlTextReader(path);
                 xmlreader.XmlResolver = null;
 
                 while (xmlreader.Read())
                 {
-                    // The same last-match rule applies as in getprojName: the AutoOption end tag
-                    // resets the value to null.
-                    if (xmlreader.Name == "AutoOption")
+                    // The same last-match rule applies as in getprojName.
+                    if (xmlreader.Name == "AutoOption" && xmlreader.HasAttributes)
                     {
                         projUrl = xmlreader.GetAttribute("size");
                     }
@@ -149,6 +150,8 @@ namespace KWAH44
             }
             catch
             {
+                if (xmlreader != null)
+                    xmlreader.Close();
                 return "";
             }
             return projUrl;
@@ -163,14 +166,15 @@ namespace KWAH44
         private string getprojDepth(string path)
         {
             string projUrl = string.Empty;
+            XmlTextReader xmlreader = null;
             try
             {
-                XmlTextReader xmlreader = new XmlTextReader(path);
+                xmlreader = new XmlTextReader(path);
                 xmlreader.XmlResolver = null;
 
                 while (xmlreader.Read())
                 {
-                    if (xmlreader.Name == "AutoOption")
+                    if (xmlreader.Name == "AutoOption" && xmlreader.HasAttributes)
                     {
                         projUrl = xmlreader.GetAttribute("depth");
                     }
@@ -180,6 +184,8 @@ namespace KWAH44
             }
             catch
             {
+                if (xmlreader != null)
+                    xmlreader.Close();
                 return "";
             }
             return projUrl;
@@ -193,14 +199,15 @@ namespace KWAH44
         private string getprojFsize(string path)
         {
             string projUrl = string.Empty;
+            XmlTextReader xmlreader = null;
             try
             {
-                XmlTextReader xmlreader = new XmlTextReader(path);
+                xmlreader = new XmlTextReader(path);
                 xmlreader.XmlResolver = null;
 
                 while (xmlreader.Read())
                 {
-                    if (xmlreader.Name == "AutoOption")
+                    if (xmlreader.Name == "AutoOption" && xmlreader.HasAttributes)
                     {
                         projUrl = xmlreader.GetAttribute("fsize");
                     }
@@ -210,6 +217,8 @@ namespace KWAH44
             }
             catch
             {
+                if (xmlreader != null)
+                    xmlreader.Close();
                 return "";
             }
             return projUrl;

@@ -55,6 +55,7 @@ namespace KWAH44
 
         private StringReader printText;
         private Font printFont;
+        private string restLine;
 
         private static readonly string[] categoryNames = new string[] {
             "1. 대체 텍스트 제공",
@@ -435,16 +436,30 @@ namespace KWAH44
             return Path.GetDirectoryName(resultFile);
         }
 
-        public void showSummaryReport()
+        /// <summary>
+        /// A result file that can't be read through gives a message and no report (false).
+        /// </summary>
+        public bool showSummaryReport()
         {
             string programDir = Path.GetDirectoryName(Application.ExecutablePath);
-            showHtml(new classPrepareSummaryRpt(resultFile, programDir).produceSummaryRpt());
+            classPrepareSummaryRpt report;
+            try
+            {
+                report = new classPrepareSummaryRpt(resultFile, programDir);
+            }
+            catch (InvalidDataException)
+            {
+                MessageBox.Show("결과 파일:" + resultFile + "을 불러올 수 없습니다.", "오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
+            }
+            showHtml(report.produceSummaryRpt());
+            return true;
         }
 
         public void printSummaryReport()
         {
-            showSummaryReport();
-            showBrowserPrintDialog();
+            if (showSummaryReport())
+                showBrowserPrintDialog();
         }
 
         /// <summary>
@@ -537,6 +552,7 @@ namespace KWAH44
                 pd.Print();
             }
             printText.Close();
+            printFont.Dispose();
         }
 
         /// <summary>
@@ -593,15 +609,19 @@ namespace KWAH44
             int count = 0;
             string line = null;
 
-            while (count < linesPerPage && (line = printText.ReadLine()) != null)
+            while (count < linesPerPage && (line = restLine ?? printText.ReadLine()) != null)
             {
+                restLine = null;
                 do
                 {
                     string part = line.Length > 80 ? line.Substring(0, 80) : line;
                     line = line.Substring(part.Length);
                     ev.Graphics.DrawString(part, printFont, Brushes.Black, bounds.Left, bounds.Top + count * lineHeight, new StringFormat());
                     count++;
-                } while (line.Length > 0);
+                } while (line.Length > 0 && count < linesPerPage);
+                // The pieces that didn't fit start the next page.
+                if (line.Length > 0)
+                    restLine = line;
             }
             ev.HasMorePages = (line != null);
         }

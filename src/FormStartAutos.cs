@@ -457,7 +457,7 @@ namespace KWAH44
                
                if (!listBoxURLPr.Items.Contains(url.Trim()))
                {
-                    listBoxURLPr.Items.Add(tb2.Text);
+                    listBoxURLPr.Items.Add(url.Trim());
                }
                else
                {
@@ -487,7 +487,7 @@ namespace KWAH44
                
                if (!listBoxURLX.Items.Contains(url.Trim()))
                {
-                    listBoxURLX.Items.Add(tb3.Text, cbURLX.Checked);
+                    listBoxURLX.Items.Add(url.Trim(), cbURLX.Checked);
                }
                else
                {

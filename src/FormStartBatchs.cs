@@ -62,8 +62,7 @@ namespace KWAH44
             }
 
             // Baseline for isModified: closing asks to save only when dirtyFlag is set or the row
-            // count differs from this. Adding one project and deleting another leaves the count
-            // equal and the URL list unseen.
+            // count differs from this.
             countOfBatchJob = lvBatchJob.Items.Count;
 
             // NumericUpDown.Value throws ArgumentOutOfRangeException for a value outside
@@ -147,6 +146,7 @@ namespace KWAH44
             ListViewItem i1 = new ListViewItem(projName, 0);
             i1.SubItems.Add(tbURL.Text);
             lvBatchJob.Items.Add(i1);
+            setDirtyFlag();
             tbURL.Text = "";
             tbProjectName.Text = "";
         }
@@ -365,6 +365,7 @@ namespace KWAH44
                 {
                     lvBatchJob.Items.Remove(item);
                 }
+                setDirtyFlag();
             }
         }
 
@@ -378,8 +379,7 @@ namespace KWAH44
         }
 
         /// <summary>
-        /// Runs only after construction; see firstPath. Adding or deleting rows never calls this,
-        /// so those changes are caught only through isModified.
+        /// Runs only after construction; see firstPath. Adding or deleting rows calls this too.
         /// </summary>
         private void setDirtyFlag()
         {

@@ -18,6 +18,8 @@ namespace KWAH44
 	{
 		StringReader strPrint;
 		Font printFont;
+		// The rest of a long line that did not fit on the last page.
+		string restLine;
 
 		string strtext;
 		string FPath;
@@ -89,6 +91,7 @@ namespace KWAH44
 				pd.Print();
 			}
 			strPrint.Close();			 
+			printFont.Dispose();
 		}
 
 		private string getCorrectFileName(string fname)
@@ -132,18 +135,23 @@ namespace KWAH44
 
 			while (count < linesPerPage)
 			{
-				line = strPrint.ReadLine();
+				line = restLine != null ? restLine : strPrint.ReadLine();
+				restLine = null;
 				
 				if (line == null) 
 					break;
 
 				byte[] arrCh = System.Text.Encoding.Default.GetBytes(line);
+				// The decoder keeps a character cut at a piece's end and prints it whole at the
+				// start of the next piece.
+				Decoder decoder = System.Text.Encoding.Default.GetDecoder();
+				char[] chars = new char[arrCh.Length + 1];
 				int idx = 0;
 				// Long lines are cut every 75 bytes of the system default encoding, not every 75
 				// characters. A 160-byte line prints as 75, 75 and 10 bytes.
-				while (arrCh.Length > idx + 75)
+				while (arrCh.Length > idx + 75 && count < linesPerPage)
 				{
-					string lineDummy = System.Text.Encoding.Default.GetString(arrCh, idx, 75);
+					string lineDummy = new string(chars, 0, decoder.GetChars(arrCh, idx, 75, chars, 0));
 
 					Rectangle bounds1 = ev.MarginBounds;
 					float yPos = bounds1.Top + (count*printFont.GetHeight(ev.Graphics));
@@ -151,7 +159,13 @@ namespace KWAH44
 					count++;
 					idx += 75;
 				}
-				line = System.Text.Encoding.Default.GetString(arrCh, idx, arrCh.Length - idx);
+				line = new string(chars, 0, decoder.GetChars(arrCh, idx, arrCh.Length - idx, chars, 0, true));
+				// Pieces that no longer fit go on to the next page.
+				if (count >= linesPerPage)
+				{
+					restLine = line;
+					break;
+				}
 				Rectangle bounds2 = ev.MarginBounds;
 				float yPos1 = bounds2.Top + (count*printFont.GetHeight(ev.Graphics));
 				ev.Graphics.DrawString(line, printFont, Brushes.Black, ev.MarginBounds.Left, yPos1, new StringFormat());
@@ -159,7 +173,7 @@ namespace KWAH44
 			}
 			// This runs once per page. A non-null line means the loop stopped on the line limit
 			// rather than at the end of the text, so another page is requested and reading resumes
-			// from strPrint.
+			// with restLine or from strPrint.
 			if (line != null) 
 				ev.HasMorePages = true;
 		}

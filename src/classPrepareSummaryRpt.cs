@@ -119,9 +119,9 @@ namespace KWAH44
                 check[i].error = "0";
             }
 
-            // The result of loading is discarded: on a read or parse failure the object still
-            // builds, and the report shows whatever values were set before the failure.
-            loadResult();
+            // A result file that can't be read through gives no report.
+            if (!loadResult())
+                throw new InvalidDataException(path);
         }
         #endregion
 
@@ -262,6 +262,7 @@ namespace KWAH44
                             <td><div align=center>" + check[13].error + @"</div></td>
                             <td><div align=center>" + check[13].per + @"</div></td>
                           </tr>
+                           <tr>
                             <th scope=row bgcolor=#eeeeFF><div align=left>" + check[14].errType + @"</div></th>
                             <td bgcolor=#eeeeFF><div align=center>" + check[14].total + @"</div></td>
                             <td bgcolor=#eeeeFF><div align=center>" + check[14].error + @"</div></td>
@@ -343,7 +344,7 @@ namespace KWAH44
         /// </summary>
         private bool loadResult()
         {
-            XmlTextReader reader;
+            XmlTextReader reader = null;
             int i, j, k, l;
             float total, temppage;
 
@@ -388,7 +389,7 @@ namespace KWAH44
                         itemnum[18] = int.Parse(reader.GetAttribute("ch18")); check[24].total = itemnum[18].ToString();
 
                     }
-                    else if (reader.Name == "ErrorNum")
+                    else if (reader.Name == "ErrorNum" && reader.HasAttributes)
                     {
                         // Error counts for ch0 to ch12 come straight from the file; ch13 to ch18
                         // are instead counted per page from ErrorRuleNum elements.
@@ -406,7 +407,7 @@ namespace KWAH44
                         err[11] = int.Parse(reader.GetAttribute("ch11")); check[16].error = err[11].ToString();
                         err[12] = int.Parse(reader.GetAttribute("ch12")); check[17].error = err[12].ToString();
                     }
-                    else if (reader.Name == "ErrorRuleNum")      //마크업 문법 오류
+                    else if (reader.Name == "ErrorRuleNum" && reader.HasAttributes)      //마크업 문법 오류
                     {
                         // Each ErrorRuleNum element is one page: a syntax column counts pages with
                         // at least one such error (incremented by one per page), not the raw error
@@ -515,6 +516,8 @@ namespace KWAH44
             }
             catch
             {
+                if (reader != null)
+                    reader.Close();
                 return false;
             }
         }

@@ -154,7 +154,7 @@ namespace KWAH44
                     {
                         url = reader.GetAttribute("url");
                     }
-                    else if (reader.Name == "ErrorRuleNum")
+                    else if (reader.Name == "ErrorRuleNum" && reader.HasAttributes)
                     {
                         for (int ch = 0; ch < 19; ch++)
                         {

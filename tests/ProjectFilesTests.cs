@@ -140,6 +140,14 @@ namespace KWAH44.Tests
 
             Call(again, "btnStart_Click");
             Assert.True(File.Exists(Path.Combine(dir, "_weekly.1", "batchjob.xml")));
+
+            // Adding one project and deleting another leaves the count as it was, yet closing must ask to save.
+            FormStartBatchs edited = new FormStartBatchs(null, file);
+            Get<TextBox>(edited, "tbProjectName").Text = "siteC";
+            Get<TextBox>(edited, "tbURL").Text = "http://127.0.0.1:8000/siteC/index.html";
+            Call(edited, "btnAdd_Click");
+            Get<ListView>(edited, "lvBatchJob").Items.RemoveAt(0);
+            Assert.True(Get<bool>(edited, "dirtyFlag") || (bool)typeof(FormStartBatchs).GetMethod("isModified", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edited, null));
         }
 
         // A project folder, a batch folder, a folder without project.xml and an old flat file.
@@ -167,6 +175,13 @@ namespace KWAH44.Tests
                          list.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).OrderBy(t => t));
             Call(form, "btnOpenProject_Click");
             Assert.Equal(Path.Combine(dir, "site", "project.xml"), form.getProjectName());
+
+            // A folder handed in is listed instead of the default one.
+            string other = Path.Combine(dir, "other");
+            Directory.CreateDirectory(Path.Combine(other, "inner"));
+            File.Copy(Path.Combine(dir, "site", "project.xml"), Path.Combine(other, "inner", "project.xml"));
+            ListView otherList = Get<ListView>(new FormGetProject(other, Option.OpenMode._EDIT), "lst_View");
+            Assert.Equal(new[] { "inner" }, otherList.Items.Cast<ListViewItem>().Select(i => i.Text));
         }
 
         [Fact]
