@@ -112,7 +112,6 @@ namespace KWAH44
                 if (page.Text != FormMain.stringKwahHelp) {
                     try {
                         this.customTabControl2.TabPages.Remove(page);
-                        page.Dispose();
                     }
                     catch {
                     }
