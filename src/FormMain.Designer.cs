@@ -917,10 +917,10 @@ namespace KWAH44
             this.customTabControl2.TabFontColor = System.Drawing.SystemColors.WindowText;
             this.customTabControl2.TabIndex = 38;
             this.customTabControl2.TabOverColor = System.Drawing.Color.LightGoldenrodYellow;
-            this.customTabControl2.SelectedIndexChanged += new System.EventHandler(this.customTabControl1_SelectedIndexChanged);
-            this.customTabControl2.VisibleChanged += new System.EventHandler(this.customTabControl1_VisibleChanged);
-            this.customTabControl2.ControlAdded += new System.Windows.Forms.ControlEventHandler(this.customTabControl1_ControlAdded);
-            this.customTabControl2.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.customTabControl1_ControlRemoved);
+            this.customTabControl2.SelectedIndexChanged += new System.EventHandler(this.customTabControl2_SelectedIndexChanged);
+            this.customTabControl2.VisibleChanged += new System.EventHandler(this.customTabControl2_VisibleChanged);
+            this.customTabControl2.ControlAdded += new System.Windows.Forms.ControlEventHandler(this.customTabControl2_ControlAdded);
+            this.customTabControl2.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.customTabControl2_ControlRemoved);
 
             this.ClientSize = new System.Drawing.Size(990, 673);
             this.Controls.Add(this.splitContainer1);

@@ -37,7 +37,7 @@ namespace KWAH44
             // argument, or none, leaves it off.
             if (args.Length >= 1) {
                 try {
-                    DebugFlag.debug = (args[0] == "-9999") ? true : false;
+                    DebugFlag.debug = args[0] == "-9999";
                 }
                 catch {
                     DebugFlag.debug = false;
@@ -424,8 +424,7 @@ namespace KWAH44
         /// set the project name, while batches only set the batch name.
         /// </summary>
         public void showProjectResult(string filename, bool batFlag) {
-            bool ret = resultFileExists(filename);
-            if (ret) {
+            if (resultFileExists(filename)) {
                 this.showTabPage();
                 this.prepareResultForm4View(filename, batFlag);
 
@@ -475,14 +474,14 @@ namespace KWAH44
                 {
                     return;
                 }
-                ClassReadResult tem = new ClassReadResult();
+                ClassReadResult resultReader = new ClassReadResult();
 
                 if (!File.Exists(resultFile)) {
                     MessageBox.Show("점검 결과 파일:" + resultFile + "을 불러올 수 없습니다.", "오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
 
-                if (!tem.loadSampleProjectResult(resultFile))  {
+                if (!resultReader.loadSampleProjectResult(resultFile))  {
                     MessageBox.Show("점검 결과 파일:" + resultFile + "을 불러올 수 없습니다. 중도에 종료된 점검 파일입니다.", "오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
@@ -516,7 +515,7 @@ namespace KWAH44
 			}
 
             string resultFile = Path.Combine(classOption._currentDirectory, dir + @"\Auto\result.xml");
-			ClassReadResult tem = new ClassReadResult();
+			ClassReadResult resultReader = new ClassReadResult();
 
 			if ( !File.Exists(resultFile) ) {
 				MessageBox.Show("점검 결과 파일:" + resultFile + "을 불러올 수 없습니다.", "오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -524,7 +523,7 @@ namespace KWAH44
 				return;
 			}
 
-			if ( !tem.loadSampleProjectResult(resultFile) ) {
+			if ( !resultReader.loadSampleProjectResult(resultFile) ) {
 				MessageBox.Show("점검 결과 파일:" + resultFile + "을 불러올 수 없습니다. 중도에 종료된 점검 파일입니다.", "오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				rst = false; return;
 			}
@@ -665,7 +664,7 @@ namespace KWAH44
 
                     filename = Path.Combine(classOption._currentDirectory + @"\" + prjName,
                                                                                  "batchjob.xml");
-                    if (!File.Exists(filename) && !File.Exists(filename)) {
+                    if (!File.Exists(filename)) {
                         MessageBox.Show("배치 작업을 정의한 <" + deleteUnderScore(prjName) + 
                                                                   "> 파일을 찾을 수 없습니다.", "오류",
                                                                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -675,7 +674,7 @@ namespace KWAH44
                 else {
                     filename = Path.Combine(classOption._currentDirectory + @"\" + prjName,
                                                                                  "project.xml");
-                    if (!File.Exists(filename) && !File.Exists(filename)) {
+                    if (!File.Exists(filename)) {
                         MessageBox.Show("프로젝트를 정의한 <" + prjName + "> 파일을 찾을 수 없습니다.", "오류",
                                                                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -778,8 +777,7 @@ namespace KWAH44
             if (form.ShowDialog() == DialogResult.OK) {
                 // Options are saved and the start page rebuilt only when the dialog reports a
                 // change. Rerunning the load handler reloads options and closes every open tab.
-                bool ret = form.dirtyFlag;
-                if (ret) {
+                if (form.dirtyFlag) {
                     _saveIniOption();
                     showMainForm();
                     this.KWA_Main_Load(null, null);                    
@@ -924,7 +922,7 @@ namespace KWAH44
             if (getb.ShowDialog() == DialogResult.OK) {
                 string fname = getb.getBatchJobName();
                 bool batFlag = true;
-                this.showBatchResult(fname, batFlag);;
+                this.showBatchResult(fname, batFlag);
             }
         }
 
@@ -936,8 +934,7 @@ namespace KWAH44
         /// Nothing happens when the batch file does not exist; no message is shown.
         /// </summary>
         public void showBatchResult(string filename, bool batFlag) {
-            bool ret = File.Exists(filename);
-            if (ret) {
+            if (File.Exists(filename)) {
                 this.showTabPage();
 
                 this.prepareResultForm4View(filename, batFlag);
@@ -1028,7 +1025,7 @@ namespace KWAH44
                 this.MenuItemApp2.Visible = false;
             }
             // Re-syncs the check marks with the current selection after the menu entries change.
-            this.customTabControl1_SelectedIndexChanged(null, null);       
+            this.customTabControl2_SelectedIndexChanged(null, null);       
         }
         
 
@@ -1036,21 +1033,21 @@ namespace KWAH44
         /// Adding or removing a page refreshes the result-screen button and the window menu from
         /// the new count.
         /// </summary>
-        private void customTabControl1_ControlAdded(object sender, ControlEventArgs e) {
+        private void customTabControl2_ControlAdded(object sender, ControlEventArgs e) {
             int count = this.countOfTabPages();
             this.toolStripBtnDockPanel.Enabled = (count > 0);
 
             this.MenuControlWindows(count);
         }
 
-        private void customTabControl1_ControlRemoved(object sender, ControlEventArgs e) {
+        private void customTabControl2_ControlRemoved(object sender, ControlEventArgs e) {
             int count = this.countOfTabPages();
 
             this.toolStripBtnDockPanel.Enabled = (count > 0);
             this.MenuControlWindows(count);
         }
 
-        private void customTabControl1_VisibleChanged(object sender, EventArgs e) {
+        private void customTabControl2_VisibleChanged(object sender, EventArgs e) {
             this.toolStripButtonStartPage.Visible = this.customTabControl2.Visible;
             
         }
@@ -1059,7 +1056,7 @@ namespace KWAH44
         /// SelectedIndex is -1 when there are no tabs, which falls through to clearing both check
         /// marks.
         /// </summary>
-        private void customTabControl1_SelectedIndexChanged(object sender, EventArgs e) {
+        private void customTabControl2_SelectedIndexChanged(object sender, EventArgs e) {
             if (this.customTabControl2.SelectedIndex == 0) {
                 this.MenuItemApp1.Checked = true;
                 this.MenuItemApp2.Checked = false;
@@ -1093,7 +1090,7 @@ namespace KWAH44
         /// Clearing helpFormM makes the next Help request build a new help view instead of
         /// reactivating a closed one.
         /// </summary>
-        private void customTabControl1_TabClosing(object sender, TabControlCancelEventArgs e) {
+        private void customTabControl2_TabClosing(object sender, TabControlCancelEventArgs e) {
             if (e.TabPage.Text == FormMain.stringKwahHelp) {
                 this.helpFormM = null;
             }
