@@ -63,14 +63,14 @@ namespace KWAH44
                 // reason.
                 for (int i = 0; i < files_list.Length; i++)
                 {
-                    FileInfo Arry =new FileInfo(files_list[i]);
+                    FileInfo fileInfo = new FileInfo(files_list[i]);
 
                     // The first column is the file name without ".xml", and openFileBase_Click
                     // maps it back to the full path.
-                    ListViewItem lstProj = new ListViewItem(Path.GetFileNameWithoutExtension(Arry.Name), 0);  
+                    ListViewItem lstProj = new ListViewItem(Path.GetFileNameWithoutExtension(fileInfo.Name), 0);  
                     // Each getproj call below opens and scans the whole file again, so every row
                     // reads the file four times.
-                    lstProj.SubItems.Add(getprojName(files_list[i]));
+                    lstProj.SubItems.Add(getprojUrl(files_list[i]));
                     lstProj.SubItems.Add(getprojSize(files_list[i]));
                     lstProj.SubItems.Add(getprojDepth(files_list[i]));
 
@@ -92,7 +92,7 @@ namespace KWAH44
         /// </summary>
         /// <param name="path"></param>
         /// <returns></returns>
-        private string getprojName(string path)
+        private string getprojUrl(string path)
         {
             string projUrl = string.Empty;
             XmlTextReader xmlreader = null;
@@ -130,7 +130,7 @@ namespace KWAH44
         /// <returns></returns>
         private string getprojSize(string path)
         {
-            string projUrl = string.Empty;
+            string projSize = string.Empty;
             XmlTextReader xmlreader = null;
             try
             {
@@ -139,10 +139,10 @@ namespace KWAH44
 
                 while (xmlreader.Read())
                 {
-                    // The same last-match rule applies as in getprojName.
+                    // The same last-match rule applies as in getprojUrl.
                     if (xmlreader.Name == "AutoOption" && xmlreader.HasAttributes)
                     {
-                        projUrl = xmlreader.GetAttribute("size");
+                        projSize = xmlreader.GetAttribute("size");
                     }
 
                 }
@@ -154,7 +154,7 @@ namespace KWAH44
                     xmlreader.Close();
                 return "";
             }
-            return projUrl;
+            return projSize;
         }
 
 
@@ -165,7 +165,7 @@ namespace KWAH44
         /// <returns></returns>
         private string getprojDepth(string path)
         {
-            string projUrl = string.Empty;
+            string projDepth = string.Empty;
             XmlTextReader xmlreader = null;
             try
             {
@@ -176,7 +176,7 @@ namespace KWAH44
                 {
                     if (xmlreader.Name == "AutoOption" && xmlreader.HasAttributes)
                     {
-                        projUrl = xmlreader.GetAttribute("depth");
+                        projDepth = xmlreader.GetAttribute("depth");
                     }
 
                 }
@@ -188,7 +188,7 @@ namespace KWAH44
                     xmlreader.Close();
                 return "";
             }
-            return projUrl;
+            return projDepth;
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace KWAH44
         /// <returns></returns>
         private string getprojFsize(string path)
         {
-            string projUrl = string.Empty;
+            string projFsize = string.Empty;
             XmlTextReader xmlreader = null;
             try
             {
@@ -209,7 +209,7 @@ namespace KWAH44
                 {
                     if (xmlreader.Name == "AutoOption" && xmlreader.HasAttributes)
                     {
-                        projUrl = xmlreader.GetAttribute("fsize");
+                        projFsize = xmlreader.GetAttribute("fsize");
                     }
 
                 }
@@ -221,7 +221,7 @@ namespace KWAH44
                     xmlreader.Close();
                 return "";
             }
-            return projUrl;
+            return projFsize;
         }
 
 
@@ -307,9 +307,9 @@ namespace KWAH44
             {
                 // The match is by name without the extension, so two files that differ only in
                 // extension would both match, and the first one in GetFiles order is returned.
-                if (Path.GetFileNameWithoutExtension(files_list[i].ToString()) == name)
+                if (Path.GetFileNameWithoutExtension(files_list[i]) == name)
                 {
-                    selTxt = files_list[i].ToString();
+                    selTxt = files_list[i];
                     break;
                 }
             }
@@ -319,7 +319,7 @@ namespace KWAH44
             // An empty selTxt means no file matched the selected name, so the dialog stays open.
             if (selTxt == "")
             {
-                MessageBox.Show(name.ToString() + "용 결과파일이 존재하지않습니다.", "오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(name + "용 결과파일이 존재하지않습니다.", "오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
 
