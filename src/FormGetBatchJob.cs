@@ -147,7 +147,7 @@ namespace KWAH44
             }
             // An empty current directory falls back to the default directory, so the list is read
             // from that folder.
-            txt_Dir.Text = classOption._currentDirectory.ToString() == "" ? 
+            txt_Dir.Text = classOption._currentDirectory == "" ? 
                                 classOption._defaultDirectory : classOption._currentDirectory;
             lst_View.View = View.Details;
 
@@ -177,7 +177,7 @@ namespace KWAH44
             lst_View.LabelEdit = false;
             // Checkboxes are shown only in delete mode. Open mode works from the selected row
             // instead.
-            lst_View.CheckBoxes = openBatchJobFlag == Option.OpenMode._DELETE ? true : false;
+            lst_View.CheckBoxes = openBatchJobFlag == Option.OpenMode._DELETE;
             lst_View.FullRowSelect = true;
             lst_View.Columns.Add("배치 작업 이름", 220, HorizontalAlignment.Left);
             findBatchJobDirectories(batchDir.Trim());
