@@ -125,7 +125,7 @@ namespace KWAH44
                          // item[0] is the address and item[1] is the "include sub-directories"
                          // flag text, parsed with Convert.ToBoolean. It becomes the item's check
                          // state.
-                         listBoxURLX.Items.Add(HttpLib.addHTTP_S(item[0]), Convert.ToBoolean(( item[1])));
+                         listBoxURLX.Items.Add(HttpLib.addHTTP_S(item[0]), Convert.ToBoolean(item[1]));
                     }
                     else
                     {
@@ -161,8 +161,8 @@ namespace KWAH44
                if (Directory.Exists(projectDirectory))
                {
                     int projectVersion = _CPrjBatch.getVersionNumber(projectDirectory);
-                    bool _YN = _CPrjBatch.renameDirectory(projectDirectory, projectVersion);
-                    if (!_YN)
+                    bool renamed = _CPrjBatch.renameDirectory(projectDirectory, projectVersion);
+                    if (!renamed)
                     {
                          // Callers treat any non-empty return as a failure message and "" as
                          // success.

@@ -56,9 +56,9 @@ namespace KWAH44
 
             foreach (string[] p in obj.projectLists)
             {
-                ListViewItem m1 = new ListViewItem(p[0], 0);
-                m1.SubItems.Add(p[1]);
-                lvBatchJob.Items.Add(m1);
+                ListViewItem item = new ListViewItem(p[0], 0);
+                item.SubItems.Add(p[1]);
+                lvBatchJob.Items.Add(item);
             }
 
             // Baseline for isModified: closing asks to save only when dirtyFlag is set or the row
@@ -106,9 +106,9 @@ namespace KWAH44
         /// </summary>
         private bool lvBatchHasProjectName(string projectName)
         {
-            foreach (ListViewItem m1 in lvBatchJob.Items)
+            foreach (ListViewItem item in lvBatchJob.Items)
             {
-                if (m1.SubItems[0].Text == projectName)
+                if (item.SubItems[0].Text == projectName)
                     return true;
             }
             return false;
@@ -143,9 +143,9 @@ namespace KWAH44
             }
             // The URL is stored without trimming, unlike the project name; the Trim above only
             // rejects an all-blank URL.
-            ListViewItem i1 = new ListViewItem(projName, 0);
-            i1.SubItems.Add(tbURL.Text);
-            lvBatchJob.Items.Add(i1);
+            ListViewItem item = new ListViewItem(projName, 0);
+            item.SubItems.Add(tbURL.Text);
+            lvBatchJob.Items.Add(item);
             setDirtyFlag();
             tbURL.Text = "";
             tbProjectName.Text = "";
@@ -161,8 +161,8 @@ namespace KWAH44
             {
                 int versionNumber = _CPrjBatch.getVersionNumber(batchDirectory);
 
-                bool r1 = _CPrjBatch.renameDirectory(batchDirectory, versionNumber);
-                if (r1 == false)
+                bool renamed = _CPrjBatch.renameDirectory(batchDirectory, versionNumber);
+                if (!renamed)
                 {
                     return "배치 디렉토리<" + batchDirectory + ">의 백업 디렉토리를 생성할 수 없습니다.";
                 }
@@ -219,10 +219,10 @@ namespace KWAH44
                     // least one project.
                     if (batchName.Trim() != "" && !batchName.StartsWith("_") && lvBatchJob.Items.Count > 0)
                     {
-                        string r1 = saveCurrentBatchJob(batchDirectory, batchName);
-                        if (r1 != "")
+                        string saveFail = saveCurrentBatchJob(batchDirectory, batchName);
+                        if (saveFail != "")
                         {
-                            dresult = MessageBox.Show(r1 + "점검을 종료하시겠습니까?", "확인", MessageBoxButtons.YesNo,
+                            dresult = MessageBox.Show(saveFail + "점검을 종료하시겠습니까?", "확인", MessageBoxButtons.YesNo,
                                                       MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                             if (dresult == DialogResult.No)
                             {
@@ -279,10 +279,10 @@ namespace KWAH44
             // reverses this with removeUnderScore.
             string batchDirectory = Path.Combine(classOption._defaultDirectory, BatchFileNameLib
                                                                                     .addUnderScore(batchName));
-            string r1 = saveCurrentBatchJob(batchDirectory, batchName);
-            if (r1 != "")
+            string saveFail = saveCurrentBatchJob(batchDirectory, batchName);
+            if (saveFail != "")
             {
-                DialogResult dresult = MessageBox.Show(r1 + "점검을 종료하시겠습니까?", "확인", MessageBoxButtons.YesNo,
+                DialogResult dresult = MessageBox.Show(saveFail + "점검을 종료하시겠습니까?", "확인", MessageBoxButtons.YesNo,
                                                        MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 if (dresult == DialogResult.No)
                 {
