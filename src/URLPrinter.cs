@@ -110,7 +110,7 @@ namespace KWAH44
 				}
 				if (Char.IsLetterOrDigit(fname[i]))
 				{
-					toreturn += fname[i].ToString();
+					toreturn += fname[i];
 					continue;
 				}
 
@@ -131,7 +131,7 @@ namespace KWAH44
 
 			// This is how many lines fit between the top and bottom margins at the font's height
 			// in this Graphics.
-			linesPerPage = (float)bounds.Height/(printFont.GetHeight(ev.Graphics));
+			linesPerPage = bounds.Height/printFont.GetHeight(ev.Graphics);
 
 			while (count < linesPerPage)
 			{
@@ -153,8 +153,7 @@ namespace KWAH44
 				{
 					string lineDummy = new string(chars, 0, decoder.GetChars(arrCh, idx, 75, chars, 0));
 
-					Rectangle bounds1 = ev.MarginBounds;
-					float yPos = bounds1.Top + (count*printFont.GetHeight(ev.Graphics));
+					float yPos = bounds.Top + (count*printFont.GetHeight(ev.Graphics));
 					ev.Graphics.DrawString(lineDummy, printFont, Brushes.Black, ev.MarginBounds.Left, yPos, new StringFormat());
 					count++;
 					idx += 75;
@@ -166,8 +165,7 @@ namespace KWAH44
 					restLine = line;
 					break;
 				}
-				Rectangle bounds2 = ev.MarginBounds;
-				float yPos1 = bounds2.Top + (count*printFont.GetHeight(ev.Graphics));
+				float yPos1 = bounds.Top + (count*printFont.GetHeight(ev.Graphics));
 				ev.Graphics.DrawString(line, printFont, Brushes.Black, ev.MarginBounds.Left, yPos1, new StringFormat());
 				count++;
 			}

@@ -478,7 +478,7 @@ namespace KWAH44
                 check[22].total = check[23].total = check[24].total = check[9].total;
                 // The page count shown in the report is taken from the language-definition total,
                 // because that check runs once per page.
-                bData.pageSize = check[9].total.ToString();
+                bData.pageSize = check[9].total;
 
                 reader.Close();
 
