@@ -376,7 +376,7 @@ namespace KWAH44
             this.MenuItemURLCollection.Name = "MenuItemURLCollection";
             this.MenuItemURLCollection.Size = new System.Drawing.Size(187, 22);
             this.MenuItemURLCollection.Text = "수집 URL 목록(&U)";
-            this.MenuItemURLCollection.Click += new System.EventHandler(this.MenuItemRotURLList_Click);
+            this.MenuItemURLCollection.Click += new System.EventHandler(this.MenuItemURLCollection_Click);
 
             this.도움말ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.toolStripMenuItem16,
@@ -422,7 +422,7 @@ namespace KWAH44
             this.웹접근성뉴스ToolStripMenuItem.Name = "웹접근성뉴스ToolStripMenuItem";
             this.웹접근성뉴스ToolStripMenuItem.Size = new System.Drawing.Size(254, 22);
             this.웹접근성뉴스ToolStripMenuItem.Text = "웹 접근성 뉴스";
-            this.웹접근성뉴스ToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItemNew_Click);
+            this.웹접근성뉴스ToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItemNews_Click);
 
             this.공지사항ToolStripMenuItem.Name = "공지사항ToolStripMenuItem";
             this.공지사항ToolStripMenuItem.Size = new System.Drawing.Size(254, 22);
@@ -623,7 +623,7 @@ namespace KWAH44
             this.toolStripBtnSummary.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.toolStripBtnSummary.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.toolStripBtnSummary.ToolTipText = "프로젝트 요약 보고서 열기";
-            this.toolStripBtnSummary.Click += new System.EventHandler(this.toolStripBtnPrintSummary_Click);
+            this.toolStripBtnSummary.Click += new System.EventHandler(this.toolStripBtnSummary_Click);
 
             this.toolStripSeparator11.Name = "toolStripSeparator11";
             this.toolStripSeparator11.Size = new System.Drawing.Size(6, 46);

@@ -358,11 +358,11 @@ namespace KWAH44
 
         }
 
-        private void toolStripBtnPrintSummary_Click(object sender, System.EventArgs e) {
+        private void toolStripBtnSummary_Click(object sender, System.EventArgs e) {
             this.resultView.showSummaryReport();
         }
 
-        private void MenuItemRotURLList_Click(object sender, System.EventArgs e) {
+        private void MenuItemURLCollection_Click(object sender, System.EventArgs e) {
             this.resultView.showURLCollectionReport();
 
         }
@@ -886,7 +886,7 @@ namespace KWAH44
 			displaySelectedInfo("http://www.webaccess.example/example/index.asp");
 		}
 
-		private void ToolStripMenuItemNew_Click(object sender, EventArgs e) {
+		private void ToolStripMenuItemNews_Click(object sender, EventArgs e) {
 			displaySelectedInfo( "http://www.webaccess.example/board/brd_list.asp?brd_sn=3");
 		}
 
